@@ -1,0 +1,4 @@
+namespace LiveGoldPrice
+{
+  public delegate void Def_DoUpdateUI(string data);
+}

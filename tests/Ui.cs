@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Concurrent;
 using System.Configuration;
 using System.Diagnostics;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -11,11 +13,14 @@ using Xunit;
 namespace LiveGoldPrice.Tests
 {
     /// <summary>
-    /// Starts the program through its own Program.Main on a UI thread of its own and
-    /// reaches the window it opens the way a user does: by control name, on the UI thread.
+    /// Starts the program through its own Program.Main and reaches the window it opens the way
+    /// a user does: by control name, on the UI thread. Every start runs on one UI thread, since
+    /// Mono's WinForms posts async completions (the charts' downloads) to the first UI thread.
     /// </summary>
     internal static class Ui
     {
+        private static readonly BlockingCollection<MethodBase> Starts = StartUiThread();
+
         public static ApplicationSettingsBase Settings
         {
             get
@@ -27,13 +32,26 @@ namespace LiveGoldPrice.Tests
 
         public static frmMain Start()
         {
-            var thread = new Thread(() => typeof(frmMain).Assembly.EntryPoint.Invoke(null, null));
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.IsBackground = true;
-            thread.Start();
+            Starts.Add(typeof(frmMain).Assembly.EntryPoint);
             frmMain form = null;
             Assert.True(WaitFor(() => (form = Application.OpenForms.OfType<frmMain>().FirstOrDefault(f => f.Visible)) != null, 10000));
             return form;
+        }
+
+        private static BlockingCollection<MethodBase> StartUiThread()
+        {
+            var starts = new BlockingCollection<MethodBase>();
+            var thread = new Thread(() =>
+            {
+                foreach (var main in starts.GetConsumingEnumerable())
+                {
+                    main.Invoke(null, null);
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            return starts;
         }
 
         public static T Find<T>(Form form, string name) where T : Control

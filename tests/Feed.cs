@@ -28,8 +28,18 @@ namespace LiveGoldPrice.Tests
         private Feed()
         {
             _listener.Prefixes.Add("http://localhost:8087/");
+            Start();
+        }
+
+        public void Start()
+        {
             _listener.Start();
             new Thread(Serve) { IsBackground = true }.Start();
+        }
+
+        public void Stop()
+        {
+            _listener.Stop();
         }
 
         public int Hits(string path)

@@ -73,7 +73,7 @@ namespace LiveGoldPrice.Tests
                 Assert.True(Ui.WaitFor(() => Ui.On(form, () => picture.Image != null && ((Bitmap)picture.Image).GetPixel(100, 75) == served), 5000));
                 // The interval chosen takes effect from the next reload, at most 10 s away: 1 s then
                 // brings four loads within 14 s, where 10 s would bring two.
-                Assert.True(Ui.WaitFor(() => feed.Hits("/chart/CNYGOLD.GIF") >= before + 4, 14000));
+                Assert.True(Ui.WaitFor(() => feed.Hits("/chart/CNYGOLD.GIF") >= before + 4, 14000), "loads: " + (feed.Hits("/chart/CNYGOLD.GIF") - before));
                 foreach (var symbol in new[] { "USDGOLD", "USDX", "CL", "EURUSD" })
                 {
                     Assert.True(feed.Hits("/chart/" + symbol + ".GIF") > 0, symbol);

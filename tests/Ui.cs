@@ -32,9 +32,10 @@ namespace LiveGoldPrice.Tests
 
         public static frmMain Start()
         {
+            var closing = Application.OpenForms.OfType<frmMain>().ToList();
             Starts.Add(typeof(frmMain).Assembly.EntryPoint);
             frmMain form = null;
-            Assert.True(WaitFor(() => (form = Application.OpenForms.OfType<frmMain>().FirstOrDefault(f => f.Visible)) != null, 10000));
+            Assert.True(WaitFor(() => (form = Application.OpenForms.OfType<frmMain>().FirstOrDefault(f => f.Visible && !closing.Contains(f))) != null, 10000));
             return form;
         }
 

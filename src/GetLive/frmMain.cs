@@ -339,6 +339,11 @@ namespace LiveGoldPrice
             Settings.Default.CNYGOLD_Quantity = Convert.ToInt32(nbQuantity.Value);
             Settings.Default.Save();
             _WillClose = true;
+            while (bwLiveUpdate.IsBusy)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
         }
 
         private void btnBrowseAlertSound_Click(object sender, EventArgs e)

@@ -36,6 +36,8 @@ namespace LiveGoldPrice.Tests
             Starts.Add(typeof(frmMain).Assembly.EntryPoint);
             frmMain form = null;
             Assert.True(WaitFor(() => (form = Application.OpenForms.OfType<frmMain>().FirstOrDefault(f => f.Visible && !closing.Contains(f))) != null, 10000));
+            // The window shows before its Load handler has run; Load ends by choosing the chart interval.
+            Assert.True(WaitFor(() => On(form, () => Find<ComboBox>(form, "cbUpdateInternal").SelectedIndex != -1), 10000));
             return form;
         }
 

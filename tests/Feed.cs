@@ -23,7 +23,7 @@ namespace LiveGoldPrice.Tests
         private readonly ConcurrentDictionary<string, int> _hits = new ConcurrentDictionary<string, int>();
 
         public volatile string Data = "";
-        public volatile byte[] Body = Gif(Color.Red);
+        public readonly byte[] Body = Gif(Color.Red);
 
         private Feed()
         {

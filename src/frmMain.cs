@@ -155,8 +155,6 @@ namespace LiveGoldPrice
             Opacity = 1.0;
         }
 
-        private delegate void Def_DoUpdateUI(string data);
-
         private void DoUpdateUI(string data)
         {
             try

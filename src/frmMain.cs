@@ -118,13 +118,13 @@ namespace LiveGoldPrice
             try
             {
                 tmrDoWork.Stop();
-                var timer = ConfigurationManager.AppSettings["LiveImage.Url"];
+                var imageUrl = ConfigurationManager.AppSettings["LiveImage.Url"];
                 var token = "?t=" + Environment.TickCount.ToString();
-                picCNYGOLD.ImageLocation = string.Format(timer, "CNYGOLD.GIF" + token);
-                picUSDGOLD.ImageLocation = string.Format(timer, "USDGOLD.GIF" + token);
-                picUSDX.ImageLocation = string.Format(timer, "USDX.GIF" + token);
-                picCL.ImageLocation = string.Format(timer, "CL.GIF" + token);
-                picEURUSD.ImageLocation = string.Format(timer, "EURUSD.GIF" + token);
+                picCNYGOLD.ImageLocation = string.Format(imageUrl, "CNYGOLD.GIF" + token);
+                picUSDGOLD.ImageLocation = string.Format(imageUrl, "USDGOLD.GIF" + token);
+                picUSDX.ImageLocation = string.Format(imageUrl, "USDX.GIF" + token);
+                picCL.ImageLocation = string.Format(imageUrl, "CL.GIF" + token);
+                picEURUSD.ImageLocation = string.Format(imageUrl, "EURUSD.GIF" + token);
             }
             catch (Exception ex)
             {
@@ -162,40 +162,41 @@ namespace LiveGoldPrice
                 var reader = new StringReader(data);
                 var line = reader.ReadLine();
 
-                var updateRate = 1.0; var rate = Settings.Default.ExchangeRate; while (!string.IsNullOrEmpty(line))
+                var cnyGoldPrice = 1.0;
+                var usdGoldPrice = Settings.Default.ExchangeRate;
+                while (!string.IsNullOrEmpty(line))
                 {
                     var index = line.IndexOf("=");
                     if (index != -1)
                     {
-                        var p = line.Substring(index + 1);
-                        var pp = p.Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries);
+                        var fields = line.Substring(index + 1).Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries);
                         if (line.StartsWith("&CNYGOLD="))
                         {
-                            lblCNYGOLD_1.Text = "买:" + pp[2];
-                            lblCNYGOLD_2.Text = "卖:" + pp[3];
-                            lblCNYGOLD_3.Text = "均:" + pp[1];
-                            lblCNYGOLD_4.Text = "涨:" + pp[0];
+                            lblCNYGOLD_1.Text = "买:" + fields[2];
+                            lblCNYGOLD_2.Text = "卖:" + fields[3];
+                            lblCNYGOLD_3.Text = "均:" + fields[1];
+                            lblCNYGOLD_4.Text = "涨:" + fields[0];
 
-                            var a = updateRate;
-                            if (double.TryParse(pp[1], out a))
+                            var a = cnyGoldPrice;
+                            if (double.TryParse(fields[1], out a))
                             {
-                                updateRate = a;
+                                cnyGoldPrice = a;
                             }
 
-                            _Prices["CNYGOLD"] = double.Parse(pp[1]);
+                            _Prices["CNYGOLD"] = double.Parse(fields[1]);
 
-                            var avgCost = Convert.ToDouble(Settings.Default.CNYGOLD_AvgCost);
-                            var q = Convert.ToInt32(Settings.Default.CNYGOLD_Quantity);
-                            if (q == 0)
+                            var avgCost = Settings.Default.CNYGOLD_AvgCost;
+                            var quantity = Settings.Default.CNYGOLD_Quantity;
+                            if (quantity == 0)
                             {
                                 lblPayoff.Text = "盈:-";
                             }
                             else
                             {
                                 var price = 0.0;
-                                if (double.TryParse(pp[2], out price))
+                                if (double.TryParse(fields[2], out price))
                                 {
-                                    var payoff = (price - avgCost) * q;
+                                    var payoff = (price - avgCost) * quantity;
                                     lblPayoff.Text = "盈:" + payoff.ToString("0.00");
                                 }
                                 else
@@ -206,49 +207,49 @@ namespace LiveGoldPrice
                         }
                         else if (line.StartsWith("&USDGOLD="))
                         {
-                            lblUSDGOLD_1.Text = "买:" + pp[2];
-                            lblUSDGOLD_2.Text = "卖:" + pp[3];
-                            lblUSDGOLD_3.Text = "均:" + pp[1];
-                            lblUSDGOLD_4.Text = "涨:" + pp[0];
+                            lblUSDGOLD_1.Text = "买:" + fields[2];
+                            lblUSDGOLD_2.Text = "卖:" + fields[3];
+                            lblUSDGOLD_3.Text = "均:" + fields[1];
+                            lblUSDGOLD_4.Text = "涨:" + fields[0];
 
-                            _Prices["USDGOLD"] = double.Parse(pp[1]);
-                            var a = rate;
-                            if (double.TryParse(pp[1], out a))
+                            _Prices["USDGOLD"] = double.Parse(fields[1]);
+                            var a = usdGoldPrice;
+                            if (double.TryParse(fields[1], out a))
                             {
-                                rate = a;
+                                usdGoldPrice = a;
                             }
                         }
                         else if (line.StartsWith("&USDX="))
                         {
-                            lblUSDX_1.Text = "买:" + pp[2];
-                            lblUSDX_2.Text = "卖:" + pp[3];
-                            lblUSDX_3.Text = "均:" + pp[1];
-                            lblUSDX_4.Text = "涨:" + pp[0];
+                            lblUSDX_1.Text = "买:" + fields[2];
+                            lblUSDX_2.Text = "卖:" + fields[3];
+                            lblUSDX_3.Text = "均:" + fields[1];
+                            lblUSDX_4.Text = "涨:" + fields[0];
 
-                            _Prices["USDX"] = double.Parse(pp[1]);
+                            _Prices["USDX"] = double.Parse(fields[1]);
                         }
                         else if (line.StartsWith("&CL="))
                         {
-                            lblCL_1.Text = "买:" + pp[2];
-                            lblCL_2.Text = "卖:" + pp[3];
-                            lblCL_3.Text = "均:" + pp[1];
-                            lblCL_4.Text = "涨:" + pp[0];
+                            lblCL_1.Text = "买:" + fields[2];
+                            lblCL_2.Text = "卖:" + fields[3];
+                            lblCL_3.Text = "均:" + fields[1];
+                            lblCL_4.Text = "涨:" + fields[0];
 
-                            _Prices["CL"] = double.Parse(pp[1]);
+                            _Prices["CL"] = double.Parse(fields[1]);
                         }
                         else if (line.StartsWith("&EURUSD="))
                         {
-                            lblEURUSD_1.Text = "买:" + pp[2];
-                            lblEURUSD_2.Text = "卖:" + pp[3];
-                            lblEURUSD_3.Text = "均:" + pp[1];
-                            lblEURUSD_4.Text = "涨:" + pp[0];
+                            lblEURUSD_1.Text = "买:" + fields[2];
+                            lblEURUSD_2.Text = "卖:" + fields[3];
+                            lblEURUSD_3.Text = "均:" + fields[1];
+                            lblEURUSD_4.Text = "涨:" + fields[0];
 
-                            _Prices["EURUSD"] = double.Parse(pp[1]);
+                            _Prices["EURUSD"] = double.Parse(fields[1]);
                         }
                     }
                     line = reader.ReadLine();
                 }
-                Settings.Default.ExchangeRate = rate / updateRate;
+                Settings.Default.ExchangeRate = usdGoldPrice / cnyGoldPrice;
             }
             catch (Exception ex)
             {
@@ -258,7 +259,7 @@ namespace LiveGoldPrice
 
         private void bwLiveUpdate_DoWork(object sender, DoWorkEventArgs e)
         {
-            var ends = Encoding.GetEncoding("gb2312");
+            var encoding = Encoding.GetEncoding("gb2312");
             var url = ConfigurationManager.AppSettings["LiveData.Url"];
             var time = DateTime.Now;
             while (!_WillClose)
@@ -276,7 +277,7 @@ namespace LiveGoldPrice
                         break;
                     }
 
-                    var text = new string(ends.GetChars(data.ToArray()));
+                    var text = new string(encoding.GetChars(data.ToArray()));
 
                     if (this.InvokeRequired)
                     {
@@ -288,8 +289,8 @@ namespace LiveGoldPrice
                         DoUpdateUI(text);
                     }
 
-                    var s = DateTime.Now - time;
-                    if (Settings.Default.Alert_Enabled && s.TotalSeconds > 10)
+                    var elapsed = DateTime.Now - time;
+                    if (Settings.Default.Alert_Enabled && elapsed.TotalSeconds > 10)
                     {
                         var value = 0.0;
                         if (Settings.Default.Alert_DataType == 0)

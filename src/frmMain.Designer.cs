@@ -19,7 +19,7 @@ namespace LiveGoldPrice
         {
             this.components = new System.ComponentModel.Container();
             this.label1 = new System.Windows.Forms.Label();
-            this.cbUpdateInternal = new System.Windows.Forms.ComboBox();
+            this.cbUpdateInterval = new System.Windows.Forms.ComboBox();
             this.label5 = new System.Windows.Forms.Label();
             this.btnClose = new System.Windows.Forms.Button();
             this.tmrDoWork = new System.Windows.Forms.Timer(this.components);
@@ -108,11 +108,11 @@ namespace LiveGoldPrice
             this.label1.TabIndex = 1;
             this.label1.Text = "走势图更新间隔:";
             // 
-            // cbUpdateInternal
+            // cbUpdateInterval
             // 
-            this.cbUpdateInternal.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbUpdateInternal.FormattingEnabled = true;
-            this.cbUpdateInternal.Items.AddRange(new object[] {
+            this.cbUpdateInterval.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbUpdateInterval.FormattingEnabled = true;
+            this.cbUpdateInterval.Items.AddRange(new object[] {
             "1",
             "3",
             "5",
@@ -120,11 +120,11 @@ namespace LiveGoldPrice
             "20",
             "30",
             "60"});
-            this.cbUpdateInternal.Location = new System.Drawing.Point(101, 194);
-            this.cbUpdateInternal.Name = "cbUpdateInternal";
-            this.cbUpdateInternal.Size = new System.Drawing.Size(49, 20);
-            this.cbUpdateInternal.TabIndex = 2;
-            this.cbUpdateInternal.SelectedIndexChanged += new System.EventHandler(this.cbUpdateInternal_SelectedIndexChanged);
+            this.cbUpdateInterval.Location = new System.Drawing.Point(101, 194);
+            this.cbUpdateInterval.Name = "cbUpdateInterval";
+            this.cbUpdateInterval.Size = new System.Drawing.Size(49, 20);
+            this.cbUpdateInterval.TabIndex = 2;
+            this.cbUpdateInterval.SelectedIndexChanged += new System.EventHandler(this.cbUpdateInterval_SelectedIndexChanged);
             // 
             // label5
             // 
@@ -818,7 +818,7 @@ namespace LiveGoldPrice
             this.Controls.Add(this.cbTransparency);
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.label5);
-            this.Controls.Add(this.cbUpdateInternal);
+            this.Controls.Add(this.cbUpdateInterval);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.tabControl1);
             this.DoubleBuffered = true;
@@ -861,7 +861,7 @@ namespace LiveGoldPrice
         #endregion
 
         private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.ComboBox cbUpdateInternal;
+        private System.Windows.Forms.ComboBox cbUpdateInterval;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Button btnClose;
         private System.Windows.Forms.Timer tmrDoWork;

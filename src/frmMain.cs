@@ -57,7 +57,7 @@ namespace LiveGoldPrice
             _Prices.Add("CL", 0);
             _Prices.Add("EURUSD", 0);
             Icon = Resources.App;
-            cbUpdateInternal.SelectedItem = "10";
+            cbUpdateInterval.SelectedItem = "10";
             tmrDoWork.Interval = 10;
             tmrDoWork.Start();
             bwLiveUpdate.RunWorkerAsync();
@@ -132,12 +132,12 @@ namespace LiveGoldPrice
             }
             finally
             {
-                tmrDoWork.Interval = int.Parse(cbUpdateInternal.SelectedItem.ToString()) * 1000;
+                tmrDoWork.Interval = int.Parse(cbUpdateInterval.SelectedItem.ToString()) * 1000;
                 tmrDoWork.Start();
             }
         }
 
-        private void cbUpdateInternal_SelectedIndexChanged(object sender, EventArgs e)
+        private void cbUpdateInterval_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (!tmrDoWork.Enabled)
             {

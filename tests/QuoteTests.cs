@@ -67,7 +67,7 @@ namespace LiveGoldPrice.Tests
             var form = Ui.Start();
             try
             {
-                Ui.On(form, () => Ui.Find<ComboBox>(form, "cbUpdateInternal").SelectedItem = "1");
+                Ui.On(form, () => Ui.Find<ComboBox>(form, "cbUpdateInterval").SelectedItem = "1");
                 var picture = Ui.Find<PictureBox>(form, "picCNYGOLD");
                 var served = new Bitmap(new MemoryStream(feed.Body)).GetPixel(100, 75);
                 Assert.True(Ui.WaitFor(() => Ui.On(form, () => picture.Image != null && ((Bitmap)picture.Image).GetPixel(100, 75) == served), 5000));

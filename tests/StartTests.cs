@@ -19,7 +19,7 @@ namespace LiveGoldPrice.Tests
             {
                 Assert.Equal(321.5m, Ui.On(form, () => Ui.Find<NumericUpDown>(form, "nbCost").Value));
                 Assert.Equal(7m, Ui.On(form, () => Ui.Find<NumericUpDown>(form, "nbQuantity").Value));
-                Assert.Equal("10", Ui.On(form, () => Ui.Find<ComboBox>(form, "cbUpdateInternal").Text));
+                Assert.Equal("10", Ui.On(form, () => Ui.Find<ComboBox>(form, "cbUpdateInterval").Text));
                 Assert.Equal(6, Ui.On(form, () => Ui.Find<TabControl>(form, "tabControl1").TabCount));
                 var app = (Icon)new ResourceManager("LiveGoldPrice.Properties.Resources", typeof(frmMain).Assembly).GetObject("App");
                 Assert.Equal(Png(app), Ui.On(form, () => Png(form.Icon)));

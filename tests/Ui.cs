@@ -37,7 +37,7 @@ namespace LiveGoldPrice.Tests
             frmMain form = null;
             Assert.True(WaitFor(() => (form = Application.OpenForms.OfType<frmMain>().FirstOrDefault(f => f.Visible && !closing.Contains(f))) != null, 10000));
             // The window shows before its Load handler has run; Load ends by choosing the chart interval.
-            Assert.True(WaitFor(() => On(form, () => Find<ComboBox>(form, "cbUpdateInternal").SelectedIndex != -1), 10000));
+            Assert.True(WaitFor(() => On(form, () => Find<ComboBox>(form, "cbUpdateInterval").SelectedIndex != -1), 10000));
             return form;
         }
 

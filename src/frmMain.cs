@@ -177,10 +177,10 @@ namespace LiveGoldPrice
                             lblCNYGOLD_3.Text = "均:" + fields[1];
                             lblCNYGOLD_4.Text = "涨:" + fields[0];
 
-                            var a = cnyGoldPrice;
-                            if (double.TryParse(fields[1], out a))
+                            var midPrice = cnyGoldPrice;
+                            if (double.TryParse(fields[1], out midPrice))
                             {
-                                cnyGoldPrice = a;
+                                cnyGoldPrice = midPrice;
                             }
 
                             _Prices["CNYGOLD"] = double.Parse(fields[1]);
@@ -213,10 +213,10 @@ namespace LiveGoldPrice
                             lblUSDGOLD_4.Text = "涨:" + fields[0];
 
                             _Prices["USDGOLD"] = double.Parse(fields[1]);
-                            var a = usdGoldPrice;
-                            if (double.TryParse(fields[1], out a))
+                            var midPrice = usdGoldPrice;
+                            if (double.TryParse(fields[1], out midPrice))
                             {
-                                usdGoldPrice = a;
+                                usdGoldPrice = midPrice;
                             }
                         }
                         else if (line.StartsWith("&USDX="))
